@@ -74,7 +74,7 @@ namespace FalconX3 {
                 moving = toX != fromX;
                 startTicks = Environment.TickCount;
             }
-            if (moving) {
+            else {
                 double t = (Environment.TickCount - startTicks) / Math.Max(1.0, (double)My.MySettings.Default.s_speed);
                 int x = MoveX(fromX, toX, t);
                 SetWindowPos(taskList, IntPtr.Zero, x, 0, 0, 0, SWP_NOSIZE | SWP_NOZORDER | SWP_NOACTIVATE);
